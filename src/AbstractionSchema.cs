@@ -659,3 +659,456 @@ public class ClassType : XTypedElement, IXMetaData {
         return contentModel;
     }
 }
+
+/// <summary>
+/// Global element at the root of ORM documents. It has no separate content type, so it holds its
+/// one child, Classes, itself.
+/// </summary>
+public class ORMClassAbstraction : XTypedElement, IXMetaData {
+    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
+    
+    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    private static ContentModelEntity contentModel;
+    
+    public static explicit operator ORMClassAbstraction(global::System.Xml.Linq.XElement xe) {
+        return XTypedServices.ToXTypedElement<ORMClassAbstraction>(xe, LinqToXsdTypeManager.Instance);
+    }
+    
+    static ORMClassAbstraction() {
+        localElementDictionary = new global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type>();
+        BuildElementDictionary();
+        contentModel = new SequenceContentModelEntity(new NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Classes", "")));
+    }
+    
+    public ORMClassAbstraction() {
+    }
+    
+    public ClassesType Classes {
+        get {
+            XElement item = GetElement(XName.Get("Classes", ""));
+            return ((ClassesType)(item));
+        }
+        set {
+            SetElement(XName.Get("Classes", ""), value);
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    global::System.Collections.Generic.Dictionary<XName, global::System.Type> IXMetaData.LocalElementsDictionary {
+        get {
+            return localElementDictionary;
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    XName IXMetaData.SchemaName {
+        get {
+            return XName.Get("ORMClassAbstraction", "");
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    SchemaOrigin IXMetaData.TypeOrigin {
+        get {
+            return SchemaOrigin.Element;
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    ILinqToXsdTypeManager IXMetaData.TypeManager {
+        get {
+            return LinqToXsdTypeManager.Instance;
+        }
+    }
+    
+    public override XTypedElement Clone() {
+        return XTypedServices.CloneXTypedElement(this);
+    }
+    
+    private static void BuildElementDictionary() {
+        localElementDictionary.Add(XName.Get("Classes", ""), typeof(ClassesType));
+    }
+    
+    ContentModelEntity IXMetaData.GetContentModel() {
+        return contentModel;
+    }
+}
+/// <summary>
+/// Content of the OperationAbstraction element: one Operations child.
+/// </summary>
+public class OperationAbstractionType : XTypedElement, IXMetaData {
+    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
+    
+    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    private static ContentModelEntity contentModel;
+    
+    public static explicit operator OperationAbstractionType(global::System.Xml.Linq.XElement xe) {
+        return XTypedServices.ToXTypedElement<OperationAbstractionType>(xe, LinqToXsdTypeManager.Instance);
+    }
+    
+    static OperationAbstractionType() {
+        localElementDictionary = new global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type>();
+        BuildElementDictionary();
+        contentModel = new SequenceContentModelEntity(new NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Operations", "")));
+    }
+    
+    public OperationAbstractionType() {
+    }
+    
+    public OperationsType Operations {
+        get {
+            XElement item = GetElement(XName.Get("Operations", ""));
+            return ((OperationsType)(item));
+        }
+        set {
+            SetElement(XName.Get("Operations", ""), value);
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    global::System.Collections.Generic.Dictionary<XName, global::System.Type> IXMetaData.LocalElementsDictionary {
+        get {
+            return localElementDictionary;
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    XName IXMetaData.SchemaName {
+        get {
+            return XName.Get("OperationAbstractionType", "");
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    SchemaOrigin IXMetaData.TypeOrigin {
+        get {
+            return SchemaOrigin.Fragment;
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    ILinqToXsdTypeManager IXMetaData.TypeManager {
+        get {
+            return LinqToXsdTypeManager.Instance;
+        }
+    }
+    
+    public override XTypedElement Clone() {
+        return XTypedServices.CloneXTypedElement(this);
+    }
+    
+    private static void BuildElementDictionary() {
+        localElementDictionary.Add(XName.Get("Operations", ""), typeof(OperationsType));
+    }
+    
+    ContentModelEntity IXMetaData.GetContentModel() {
+        return contentModel;
+    }
+}
+/// <summary>
+/// Typed wrapper for one Operation element: a name attribute, then OperationParameters and
+/// OperationResults children in that order.
+/// </summary>
+public class OperationType : XTypedElement, IXMetaData {
+    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
+    
+    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    private static ContentModelEntity contentModel;
+    
+    public static explicit operator OperationType(global::System.Xml.Linq.XElement xe) {
+        return XTypedServices.ToXTypedElement<OperationType>(xe, LinqToXsdTypeManager.Instance);
+    }
+    
+    static OperationType() {
+        localElementDictionary = new global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type>();
+        BuildElementDictionary();
+        contentModel = new SequenceContentModelEntity(new NamedContentModelEntity(global::System.Xml.Linq.XName.Get("OperationParameters", "")), new NamedContentModelEntity(global::System.Xml.Linq.XName.Get("OperationResults", "")));
+    }
+    
+    public OperationType() {
+    }
+    
+    public OperationParametersType OperationParameters {
+        get {
+            XElement item = GetElement(XName.Get("OperationParameters", ""));
+            return ((OperationParametersType)(item));
+        }
+        set {
+            SetElement(XName.Get("OperationParameters", ""), value);
+        }
+    }
+    
+    public OperationResultsType OperationResults {
+        get {
+            XElement item = GetElement(XName.Get("OperationResults", ""));
+            return ((OperationResultsType)(item));
+        }
+        set {
+            SetElement(XName.Get("OperationResults", ""), value);
+        }
+    }
+    
+    public string name {
+        get {
+            XAttribute attr = Attribute(XName.Get("name", ""));
+            return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype);
+        }
+        set {
+            SetAttribute(XName.Get("name", ""), value, XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype);
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    global::System.Collections.Generic.Dictionary<XName, global::System.Type> IXMetaData.LocalElementsDictionary {
+        get {
+            return localElementDictionary;
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    XName IXMetaData.SchemaName {
+        get {
+            return XName.Get("OperationType", "");
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    SchemaOrigin IXMetaData.TypeOrigin {
+        get {
+            return SchemaOrigin.Fragment;
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    ILinqToXsdTypeManager IXMetaData.TypeManager {
+        get {
+            return LinqToXsdTypeManager.Instance;
+        }
+    }
+    
+    public override XTypedElement Clone() {
+        return XTypedServices.CloneXTypedElement(this);
+    }
+    
+    private static void BuildElementDictionary() {
+        localElementDictionary.Add(XName.Get("OperationParameters", ""), typeof(OperationParametersType));
+        localElementDictionary.Add(XName.Get("OperationResults", ""), typeof(OperationResultsType));
+    }
+    
+    ContentModelEntity IXMetaData.GetContentModel() {
+        return contentModel;
+    }
+}
+/// <summary>
+/// Typed wrapper for a list of OperationParameter elements, each exposed as an
+/// OperationParameterType.
+/// </summary>
+public class OperationParametersType : XTypedElement, IXMetaData {
+    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    private XTypedList<OperationParameterType> OperationParameterField;
+    
+    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
+    
+    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    private static ContentModelEntity contentModel;
+    
+    public static explicit operator OperationParametersType(global::System.Xml.Linq.XElement xe) {
+        return XTypedServices.ToXTypedElement<OperationParametersType>(xe, LinqToXsdTypeManager.Instance);
+    }
+    
+    static OperationParametersType() {
+        localElementDictionary = new global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type>();
+        BuildElementDictionary();
+        contentModel = new SequenceContentModelEntity(new NamedContentModelEntity(global::System.Xml.Linq.XName.Get("OperationParameter", "")));
+    }
+    
+    public OperationParametersType() {
+    }
+    
+    public System.Collections.Generic.IList<OperationParameterType> OperationParameter {
+        get {
+            if ((this.OperationParameterField == null)) {
+                this.OperationParameterField = new XTypedList<OperationParameterType>(this, LinqToXsdTypeManager.Instance, XName.Get("OperationParameter", ""));
+            }
+            return this.OperationParameterField;
+        }
+        set {
+            if ((value == null)) {
+                this.OperationParameterField = null;
+            }
+            else {
+                if ((this.OperationParameterField == null)) {
+                    this.OperationParameterField = XTypedList<OperationParameterType>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("OperationParameter", ""));
+                }
+                else {
+                    XTypedServices.SetList(this.OperationParameterField, value);
+                }
+            }
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    global::System.Collections.Generic.Dictionary<XName, global::System.Type> IXMetaData.LocalElementsDictionary {
+        get {
+            return localElementDictionary;
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    XName IXMetaData.SchemaName {
+        get {
+            return XName.Get("OperationParametersType", "");
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    SchemaOrigin IXMetaData.TypeOrigin {
+        get {
+            return SchemaOrigin.Fragment;
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    ILinqToXsdTypeManager IXMetaData.TypeManager {
+        get {
+            return LinqToXsdTypeManager.Instance;
+        }
+    }
+    
+    public override XTypedElement Clone() {
+        return XTypedServices.CloneXTypedElement(this);
+    }
+    
+    private static void BuildElementDictionary() {
+        localElementDictionary.Add(XName.Get("OperationParameter", ""), typeof(OperationParameterType));
+    }
+    
+    ContentModelEntity IXMetaData.GetContentModel() {
+        return contentModel;
+    }
+}
+/// <summary>
+/// Typed wrapper for one OperationParameter element: name and datatype attributes, no child
+/// elements.
+/// </summary>
+public class OperationParameterType : XTypedElement, IXMetaData {
+    public static explicit operator OperationParameterType(global::System.Xml.Linq.XElement xe) {
+        return XTypedServices.ToXTypedElement<OperationParameterType>(xe, LinqToXsdTypeManager.Instance);
+    }
+    
+    public OperationParameterType() {
+    }
+    
+    public string name {
+        get {
+            XAttribute attr = Attribute(XName.Get("name", ""));
+            return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype);
+        }
+        set {
+            SetAttribute(XName.Get("name", ""), value, XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype);
+        }
+    }
+    
+    public string datatype {
+        get {
+            XAttribute attr = Attribute(XName.Get("datatype", ""));
+            return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype);
+        }
+        set {
+            SetAttribute(XName.Get("datatype", ""), value, XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype);
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    XName IXMetaData.SchemaName {
+        get {
+            return XName.Get("OperationParameterType", "");
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    SchemaOrigin IXMetaData.TypeOrigin {
+        get {
+            return SchemaOrigin.Fragment;
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    ILinqToXsdTypeManager IXMetaData.TypeManager {
+        get {
+            return LinqToXsdTypeManager.Instance;
+        }
+    }
+    
+    public override XTypedElement Clone() {
+        return XTypedServices.CloneXTypedElement(this);
+    }
+    
+    ContentModelEntity IXMetaData.GetContentModel() {
+        return ContentModelEntity.Default;
+    }
+}
+/// <summary>
+/// Global schema type for an operation result: name and datatype attributes, no child elements.
+/// </summary>
+public class OperationResultType : XTypedElement, IXMetaData {
+    public static explicit operator OperationResultType(global::System.Xml.Linq.XElement xe) {
+        return XTypedServices.ToXTypedElement<OperationResultType>(xe, LinqToXsdTypeManager.Instance);
+    }
+    
+    public OperationResultType() {
+    }
+    
+    public string name {
+        get {
+            XAttribute attr = Attribute(XName.Get("name", ""));
+            return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype);
+        }
+        set {
+            SetAttribute(XName.Get("name", ""), value, XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype);
+        }
+    }
+    
+    public string datatype {
+        get {
+            XAttribute attr = Attribute(XName.Get("datatype", ""));
+            return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype);
+        }
+        set {
+            SetAttribute(XName.Get("datatype", ""), value, XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype);
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    XName IXMetaData.SchemaName {
+        get {
+            return XName.Get("OperationResultType", "");
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    SchemaOrigin IXMetaData.TypeOrigin {
+        get {
+            return SchemaOrigin.Fragment;
+        }
+    }
+    
+    [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    ILinqToXsdTypeManager IXMetaData.TypeManager {
+        get {
+            return LinqToXsdTypeManager.Instance;
+        }
+    }
+    
+    public override XTypedElement Clone() {
+        return XTypedServices.CloneXTypedElement(this);
+    }
+    
+    ContentModelEntity IXMetaData.GetContentModel() {
+        return ContentModelEntity.Default;
+    }
+}

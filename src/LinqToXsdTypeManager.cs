@@ -103,10 +103,9 @@ public class LinqToXsdTypeManager : Xml.Schema.Linq.ILinqToXsdTypeManager {
     }
     
     private static void BuildWrapperDictionary() {
-        // Maps a root element class to the type that holds its content. OperationAbstraction is
-        // mapped to void.
+        // Maps a root element class to the type that holds its content.
         wrapperDictionary.Add(typeof(tempuri.org.Context_v1_0.xsd.Contexts), typeof(tempuri.org.Context_v1_0.xsd.ContextsType));
-        wrapperDictionary.Add(typeof(OperationAbstraction), typeof(void));
+        wrapperDictionary.Add(typeof(OperationAbstraction), typeof(OperationAbstractionType));
     }
     
     protected internal static void AddSchemas(System.Xml.Schema.XmlSchemaSet schemas) {
