@@ -109,9 +109,9 @@ public class LinqToXsdTypeManager : Xml.Schema.Linq.ILinqToXsdTypeManager {
     }
     
     protected internal static void AddSchemas(System.Xml.Schema.XmlSchemaSet schemas) {
-        // Adds the shared static set to the caller's set; if Schemas was never read or assigned,
-        // schemaSet is still null here.
-        schemas.Add(schemaSet);
+        // Adds the shared static set to the caller's set; reading Schemas creates it if it is
+        // still null.
+        schemas.Add(((Xml.Schema.Linq.ILinqToXsdTypeManager)(typeManagerSingleton)).Schemas);
     }
     
     public static System.Type GetRootType() {

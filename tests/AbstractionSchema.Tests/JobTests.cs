@@ -171,5 +171,13 @@ public class JobTests {
         Assert.Equal(typeof(ContextsType), manager.RootContentTypeMapping[typeof(Contexts)]);
         Assert.Equal(typeof(ORMClassAbstraction), LinqToXsdTypeManager.GetRootType());
         Assert.Same(manager.Schemas, ((ILinqToXsdTypeManager)new LinqToXsdTypeManager()).Schemas);
+
+        manager.Schemas = null;
+        SchemaCollector.Collect(new System.Xml.Schema.XmlSchemaSet());
+        Assert.NotNull(manager.Schemas);
+    }
+
+    private class SchemaCollector : LinqToXsdTypeManager {
+        public static void Collect(System.Xml.Schema.XmlSchemaSet schemas) => AddSchemas(schemas);
     }
 }
