@@ -15,8 +15,8 @@ public class AuthorizationType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.
         get {
             // When the attribute is absent, the value comes from ParseValue given a null
             // attribute, not from any default set in this class.
-            System.Xml.Linq.XAttribute a = this.Attribute(System.Xml.Linq.XName.Get("authorizedByClass", ""));
-            return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+            System.Xml.Linq.XAttribute attr = this.Attribute(System.Xml.Linq.XName.Get("authorizedByClass", ""));
+            return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
         }
         set {
             this.SetAttribute(System.Xml.Linq.XName.Get("authorizedByClass", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -29,8 +29,8 @@ public class AuthorizationType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.
     /// </summary>
     public string auhtorizationPath {
         get {
-            System.Xml.Linq.XAttribute a = this.Attribute(System.Xml.Linq.XName.Get("auhtorizationPath", ""));
-            return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+            System.Xml.Linq.XAttribute attr = this.Attribute(System.Xml.Linq.XName.Get("auhtorizationPath", ""));
+            return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
         }
         set {
             this.SetAttribute(System.Xml.Linq.XName.Get("auhtorizationPath", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);

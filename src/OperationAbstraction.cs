@@ -54,8 +54,8 @@ public class OperationAbstraction : Xml.Schema.Linq.XTypedElement, Xml.Schema.Li
         get {
             // Child element lookups come from the content type, since this element has no local
             // elements of its own.
-            Xml.Schema.Linq.IXMetaData c = this.Content;
-            return c.LocalElementsDictionary;
+            Xml.Schema.Linq.IXMetaData content = this.Content;
+            return content.LocalElementsDictionary;
         }
     }
     

@@ -68,44 +68,44 @@ public class XRoot {
         xRoot.doc = System.Xml.Linq.XDocument.Load(xmlFile);
         // ToXTypedElement picks the wrapper class from the root element's name. An unregistered
         // name gives null, which the next check turns into an exception.
-        Xml.Schema.Linq.XTypedElement r = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xRoot.doc.Root, LinqToXsdTypeManager.Instance);
-        if ((r == null)) {
+        Xml.Schema.Linq.XTypedElement rootObj = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xRoot.doc.Root, LinqToXsdTypeManager.Instance);
+        if ((rootObj == null)) {
             throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
         }
-        xRoot.rootObject = r;
+        xRoot.rootObject = rootObj;
         return xRoot;
     }
     
     public static XRoot Load(string xmlFile, System.Xml.Linq.LoadOptions options) {
         XRoot xRoot = new XRoot();
         xRoot.doc = System.Xml.Linq.XDocument.Load(xmlFile, options);
-        Xml.Schema.Linq.XTypedElement r = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xRoot.doc.Root, LinqToXsdTypeManager.Instance);
-        if ((r == null)) {
+        Xml.Schema.Linq.XTypedElement rootObj = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xRoot.doc.Root, LinqToXsdTypeManager.Instance);
+        if ((rootObj == null)) {
             throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
         }
-        xRoot.rootObject = r;
+        xRoot.rootObject = rootObj;
         return xRoot;
     }
     
     public static XRoot Load(System.IO.TextReader textReader) {
         XRoot xRoot = new XRoot();
         xRoot.doc = System.Xml.Linq.XDocument.Load(textReader);
-        Xml.Schema.Linq.XTypedElement r = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xRoot.doc.Root, LinqToXsdTypeManager.Instance);
-        if ((r == null)) {
+        Xml.Schema.Linq.XTypedElement rootObj = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xRoot.doc.Root, LinqToXsdTypeManager.Instance);
+        if ((rootObj == null)) {
             throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
         }
-        xRoot.rootObject = r;
+        xRoot.rootObject = rootObj;
         return xRoot;
     }
     
     public static XRoot Load(System.IO.TextReader textReader, System.Xml.Linq.LoadOptions options) {
         XRoot xRoot = new XRoot();
         xRoot.doc = System.Xml.Linq.XDocument.Load(textReader, options);
-        Xml.Schema.Linq.XTypedElement r = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xRoot.doc.Root, LinqToXsdTypeManager.Instance);
-        if ((r == null)) {
+        Xml.Schema.Linq.XTypedElement rootObj = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xRoot.doc.Root, LinqToXsdTypeManager.Instance);
+        if ((rootObj == null)) {
             throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
         }
-        xRoot.rootObject = r;
+        xRoot.rootObject = rootObj;
         return xRoot;
     }
     
@@ -124,22 +124,22 @@ public class XRoot {
     public static XRoot Parse(string text) {
         XRoot xRoot = new XRoot();
         xRoot.doc = System.Xml.Linq.XDocument.Parse(text);
-        Xml.Schema.Linq.XTypedElement r = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xRoot.doc.Root, LinqToXsdTypeManager.Instance);
-        if ((r == null)) {
+        Xml.Schema.Linq.XTypedElement rootObj = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xRoot.doc.Root, LinqToXsdTypeManager.Instance);
+        if ((rootObj == null)) {
             throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
         }
-        xRoot.rootObject = r;
+        xRoot.rootObject = rootObj;
         return xRoot;
     }
     
     public static XRoot Parse(string text, System.Xml.Linq.LoadOptions options) {
         XRoot xRoot = new XRoot();
         xRoot.doc = System.Xml.Linq.XDocument.Parse(text, options);
-        Xml.Schema.Linq.XTypedElement r = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xRoot.doc.Root, LinqToXsdTypeManager.Instance);
-        if ((r == null)) {
+        Xml.Schema.Linq.XTypedElement rootObj = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xRoot.doc.Root, LinqToXsdTypeManager.Instance);
+        if ((rootObj == null)) {
             throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
         }
-        xRoot.rootObject = r;
+        xRoot.rootObject = rootObj;
         return xRoot;
     }
     

@@ -55,45 +55,45 @@ public class XRootNamespace {
         xRoot.doc = System.Xml.Linq.XDocument.Load(xmlFile);
         // The manager matches the root name against the element dictionary. A document whose root
         // is Contexts is still accepted, but then neither typed property returns it.
-        Xml.Schema.Linq.XTypedElement r = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xRoot.doc.Root, LinqToXsdTypeManager.Instance);
+        Xml.Schema.Linq.XTypedElement rootObj = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xRoot.doc.Root, LinqToXsdTypeManager.Instance);
         // Rejects unknown roots early, so no instance is ever returned with a null rootObject.
-        if ((r == null)) {
+        if ((rootObj == null)) {
             throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
         }
-        xRoot.rootObject = r;
+        xRoot.rootObject = rootObj;
         return xRoot;
     }
     
     public static XRootNamespace Load(string xmlFile, System.Xml.Linq.LoadOptions options) {
         XRootNamespace xRoot = new XRootNamespace();
         xRoot.doc = System.Xml.Linq.XDocument.Load(xmlFile, options);
-        Xml.Schema.Linq.XTypedElement r = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xRoot.doc.Root, LinqToXsdTypeManager.Instance);
-        if ((r == null)) {
+        Xml.Schema.Linq.XTypedElement rootObj = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xRoot.doc.Root, LinqToXsdTypeManager.Instance);
+        if ((rootObj == null)) {
             throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
         }
-        xRoot.rootObject = r;
+        xRoot.rootObject = rootObj;
         return xRoot;
     }
     
     public static XRootNamespace Load(System.IO.TextReader textReader) {
         XRootNamespace xRoot = new XRootNamespace();
         xRoot.doc = System.Xml.Linq.XDocument.Load(textReader);
-        Xml.Schema.Linq.XTypedElement r = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xRoot.doc.Root, LinqToXsdTypeManager.Instance);
-        if ((r == null)) {
+        Xml.Schema.Linq.XTypedElement rootObj = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xRoot.doc.Root, LinqToXsdTypeManager.Instance);
+        if ((rootObj == null)) {
             throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
         }
-        xRoot.rootObject = r;
+        xRoot.rootObject = rootObj;
         return xRoot;
     }
     
     public static XRootNamespace Load(System.IO.TextReader textReader, System.Xml.Linq.LoadOptions options) {
         XRootNamespace xRoot = new XRootNamespace();
         xRoot.doc = System.Xml.Linq.XDocument.Load(textReader, options);
-        Xml.Schema.Linq.XTypedElement r = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xRoot.doc.Root, LinqToXsdTypeManager.Instance);
-        if ((r == null)) {
+        Xml.Schema.Linq.XTypedElement rootObj = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xRoot.doc.Root, LinqToXsdTypeManager.Instance);
+        if ((rootObj == null)) {
             throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
         }
-        xRoot.rootObject = r;
+        xRoot.rootObject = rootObj;
         return xRoot;
     }
     
@@ -111,22 +111,22 @@ public class XRootNamespace {
     public static XRootNamespace Parse(string text) {
         XRootNamespace xRoot = new XRootNamespace();
         xRoot.doc = System.Xml.Linq.XDocument.Parse(text);
-        Xml.Schema.Linq.XTypedElement r = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xRoot.doc.Root, LinqToXsdTypeManager.Instance);
-        if ((r == null)) {
+        Xml.Schema.Linq.XTypedElement rootObj = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xRoot.doc.Root, LinqToXsdTypeManager.Instance);
+        if ((rootObj == null)) {
             throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
         }
-        xRoot.rootObject = r;
+        xRoot.rootObject = rootObj;
         return xRoot;
     }
     
     public static XRootNamespace Parse(string text, System.Xml.Linq.LoadOptions options) {
         XRootNamespace xRoot = new XRootNamespace();
         xRoot.doc = System.Xml.Linq.XDocument.Parse(text, options);
-        Xml.Schema.Linq.XTypedElement r = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xRoot.doc.Root, LinqToXsdTypeManager.Instance);
-        if ((r == null)) {
+        Xml.Schema.Linq.XTypedElement rootObj = Xml.Schema.Linq.XTypedServices.ToXTypedElement(xRoot.doc.Root, LinqToXsdTypeManager.Instance);
+        if ((rootObj == null)) {
             throw new Xml.Schema.Linq.LinqToXsdException("Invalid root element in xml document.");
         }
-        xRoot.rootObject = r;
+        xRoot.rootObject = rootObj;
         return xRoot;
     }
     

@@ -15,10 +15,10 @@ namespace tempuri.org.Context_v1_0.xsd {
         
         public string name {
             get {
-                System.Xml.Linq.XAttribute a = this.Attribute(System.Xml.Linq.XName.Get("name", ""));
+                System.Xml.Linq.XAttribute attr = this.Attribute(System.Xml.Linq.XName.Get("name", ""));
                 // The name is read and written through the anyAtomicType datatype, not string, so
                 // its conversion follows that type's rules.
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype);
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("name", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype);
