@@ -160,7 +160,7 @@ namespace tempuri.org.Context_v1_0.xsd {
             // the one saved.
             set {
                 base.Untyped = value;
-                ((XTypedElement)(this.ContentField)).Untyped = value;}
+                this.ContentField.Untyped = value;}
         }
         
         public ContextsType Content {
@@ -350,7 +350,7 @@ namespace tempuri.org.Context_v1_0.xsd {
             if ((xtypedRoot == null)) {
                 throw new LinqToXsdException("Invalid root element in xml document.");}
             root.rootObject = xtypedRoot;
-            return root;;}
+            return root;}
         #endregion
         #region --> Load(textReader, options)
         public static XRootNamespace Load(System.IO.TextReader textReader, LoadOptions options) {
